@@ -1175,4 +1175,452 @@ namespace comServices.cz.mfcr.wwwinfo {
             }
         }
     }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [global::System.SerializableAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_answer_basic/v_1.0.2")]
+    public partial class Ares_odpovedi {
+        private odpoved[] odpovedField;
+        
+        private chybova_odpoved faultField;
+        
+        /// <summary>
+        /// One answer per Dotaz of the request. Null when the service answered with a Fault.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlElementAttribute("Odpoved")]
+        public odpoved[] Odpoved {
+            get {
+                return this.odpovedField;
+            }
+            set {
+                this.odpovedField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Set instead of Odpoved when the service refused the request as a whole.
+        /// </summary>
+        public chybova_odpoved Fault {
+            get {
+                return this.faultField;
+            }
+            set {
+                this.faultField = value;
+            }
+        }
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [global::System.SerializableAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_datatypes/v_1.0.2")]
+    public partial class odpoved {
+        private int pomocne_IDField;
+        
+        private int pocet_zaznamuField;
+        
+        private vypis_basic vypis_basicField;
+        
+        /// <summary>
+        /// Echoes the Pomocne_ID of the Dotaz this answer belongs to.
+        /// </summary>
+        public int Pomocne_ID {
+            get {
+                return this.pomocne_IDField;
+            }
+            set {
+                this.pomocne_IDField = value;
+            }
+        }
+        
+        /// <summary>
+        /// The number of records found; 0 leaves Vypis_basic null.
+        /// </summary>
+        public int Pocet_zaznamu {
+            get {
+                return this.pocet_zaznamuField;
+            }
+            set {
+                this.pocet_zaznamuField = value;
+            }
+        }
+        
+        public vypis_basic Vypis_basic {
+            get {
+                return this.vypis_basicField;
+            }
+            set {
+                this.vypis_basicField = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The basic statement of one subject. Each part is null when the answer leaves it out.
+    /// </summary>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [global::System.SerializableAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_datatypes/v_1.0.2")]
+    public partial class vypis_basic {
+        private textType iCOField;
+        
+        private textType dICField;
+        
+        private textType obchodni_firmaField;
+        
+        private pravni_forma pravni_formaField;
+        
+        private adresa_ARES adresa_ARESField;
+        
+        private registrace_OR registrace_ORField;
+        
+        private registrace_RZP registrace_RZPField;
+        
+        private kategorie_poctu_pracovniku kategorie_poctu_pracovnikuField;
+        
+        private nace naceField;
+        
+        private okec okecField;
+        
+        private obor_cinnosti[] obory_cinnostiField;
+        
+        private texty predmety_podnikaniField;
+        
+        private stav_subjektu_ceu stav_subjektu_CEUField;
+        
+        public textType ICO {
+            get {
+                return this.iCOField;
+            }
+            set {
+                this.iCOField = value;
+            }
+        }
+        
+        public textType DIC {
+            get {
+                return this.dICField;
+            }
+            set {
+                this.dICField = value;
+            }
+        }
+        
+        public textType Obchodni_firma {
+            get {
+                return this.obchodni_firmaField;
+            }
+            set {
+                this.obchodni_firmaField = value;
+            }
+        }
+        
+        public pravni_forma Pravni_forma {
+            get {
+                return this.pravni_formaField;
+            }
+            set {
+                this.pravni_formaField = value;
+            }
+        }
+        
+        public adresa_ARES Adresa_ARES {
+            get {
+                return this.adresa_ARESField;
+            }
+            set {
+                this.adresa_ARESField = value;
+            }
+        }
+        
+        public registrace_OR Registrace_OR {
+            get {
+                return this.registrace_ORField;
+            }
+            set {
+                this.registrace_ORField = value;
+            }
+        }
+        
+        public registrace_RZP Registrace_RZP {
+            get {
+                return this.registrace_RZPField;
+            }
+            set {
+                this.registrace_RZPField = value;
+            }
+        }
+        
+        public kategorie_poctu_pracovniku Kategorie_poctu_pracovniku {
+            get {
+                return this.kategorie_poctu_pracovnikuField;
+            }
+            set {
+                this.kategorie_poctu_pracovnikuField = value;
+            }
+        }
+        
+        public nace Nace {
+            get {
+                return this.naceField;
+            }
+            set {
+                this.naceField = value;
+            }
+        }
+        
+        public okec Okec {
+            get {
+                return this.okecField;
+            }
+            set {
+                this.okecField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlArrayItemAttribute("Obor_cinnosti", IsNullable=false)]
+        public obor_cinnosti[] Obory_cinnosti {
+            get {
+                return this.obory_cinnostiField;
+            }
+            set {
+                this.obory_cinnostiField = value;
+            }
+        }
+        
+        public texty Predmety_podnikani {
+            get {
+                return this.predmety_podnikaniField;
+            }
+            set {
+                this.predmety_podnikaniField = value;
+            }
+        }
+        
+        public stav_subjektu_ceu Stav_subjektu_CEU {
+            get {
+                return this.stav_subjektu_CEUField;
+            }
+            set {
+                this.stav_subjektu_CEUField = value;
+            }
+        }
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [global::System.SerializableAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_datatypes/v_1.0.2")]
+    public partial class pravni_forma {
+        private string kod_PFField;
+        
+        private string nazev_PFField;
+        
+        private zdroj_type zdrojField;
+        
+        private bool zdrojFieldSpecified;
+        
+        public string Kod_PF {
+            get {
+                return this.kod_PFField;
+            }
+            set {
+                this.kod_PFField = value;
+            }
+        }
+        
+        public string Nazev_PF {
+            get {
+                return this.nazev_PFField;
+            }
+            set {
+                this.nazev_PFField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
+        public zdroj_type zdroj {
+            get {
+                return this.zdrojField;
+            }
+            set {
+                this.zdrojField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool zdrojSpecified {
+            get {
+                return this.zdrojFieldSpecified;
+            }
+            set {
+                this.zdrojFieldSpecified = value;
+            }
+        }
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [global::System.SerializableAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_datatypes/v_1.0.2")]
+    public partial class adresa_ARES {
+        private string kod_statuField;
+        
+        private string nazev_statuField;
+        
+        private string nazev_obceField;
+        
+        private string nazev_casti_obceField;
+        
+        private string nazev_uliceField;
+        
+        private string cislo_domovniField;
+        
+        private string typ_cislo_domovniField;
+        
+        private string cislo_orientacniField;
+        
+        private string pSCField;
+        
+        private zdroj_type zdrojField;
+        
+        private bool zdrojFieldSpecified;
+        
+        public string Kod_statu {
+            get {
+                return this.kod_statuField;
+            }
+            set {
+                this.kod_statuField = value;
+            }
+        }
+        
+        public string Nazev_statu {
+            get {
+                return this.nazev_statuField;
+            }
+            set {
+                this.nazev_statuField = value;
+            }
+        }
+        
+        public string Nazev_obce {
+            get {
+                return this.nazev_obceField;
+            }
+            set {
+                this.nazev_obceField = value;
+            }
+        }
+        
+        public string Nazev_casti_obce {
+            get {
+                return this.nazev_casti_obceField;
+            }
+            set {
+                this.nazev_casti_obceField = value;
+            }
+        }
+        
+        public string Nazev_ulice {
+            get {
+                return this.nazev_uliceField;
+            }
+            set {
+                this.nazev_uliceField = value;
+            }
+        }
+        
+        public string Cislo_domovni {
+            get {
+                return this.cislo_domovniField;
+            }
+            set {
+                this.cislo_domovniField = value;
+            }
+        }
+        
+        public string Typ_cislo_domovni {
+            get {
+                return this.typ_cislo_domovniField;
+            }
+            set {
+                this.typ_cislo_domovniField = value;
+            }
+        }
+        
+        public string Cislo_orientacni {
+            get {
+                return this.cislo_orientacniField;
+            }
+            set {
+                this.cislo_orientacniField = value;
+            }
+        }
+        
+        public string PSC {
+            get {
+                return this.pSCField;
+            }
+            set {
+                this.pSCField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
+        public zdroj_type zdroj {
+            get {
+                return this.zdrojField;
+            }
+            set {
+                this.zdrojField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool zdrojSpecified {
+            get {
+                return this.zdrojFieldSpecified;
+            }
+            set {
+                this.zdrojFieldSpecified = value;
+            }
+        }
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [global::System.SerializableAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_datatypes/v_1.0.2")]
+    public partial class registrace_OR {
+        private soud soudField;
+        
+        private stav stavField;
+        
+        public soud Soud {
+            get {
+                return this.soudField;
+            }
+            set {
+                this.soudField = value;
+            }
+        }
+        
+        public stav Stav {
+            get {
+                return this.stavField;
+            }
+            set {
+                this.stavField = value;
+            }
+        }
+    }
 }

@@ -241,4 +241,28 @@ namespace comServices.cz.mfcr.wwwinfo {
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     public delegate void GetXmlFileCompletedEventHandler(object sender, GetXmlFileCompletedEventArgs e);
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetXmlFileCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetXmlFileCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <summary>
+        /// Throws the call's error, or InvalidOperationException after a cancel, before the answer
+        /// is read.
+        /// </summary>
+        public Ares_odpovedi Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Ares_odpovedi)(this.results[0]));
+            }
+        }
+    }
 }
